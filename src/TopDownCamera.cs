@@ -3,6 +3,10 @@ using UnityEngine;
 [System.Serializable]
 public partial class TopDownCamera : MonoBehaviour {
 	
+	public Transform target;
+	public float maxHeight, minHeight, zoomSpeed, zoomDampener, horizontalDistance;
+	private float height, heightVelocity;
+	
 	public TopDownCamera () {
 		maxHeight = 10.0f;
 		minHeight = 5.0f;
@@ -27,7 +31,7 @@ public partial class TopDownCamera : MonoBehaviour {
 		position.x = target.position.x +  Vector3.forward.x*horizontalDistance;
 		transform.position = position;
 		position = transform.position;
-		position.z = target.position.z +  Vector3.forward.z*horizontalDistance;
+		position.z = target.position.z -  Vector3.forward.z*horizontalDistance;
 		transform.position = position;
 		
 		//zooming the camera with the mousewheel
