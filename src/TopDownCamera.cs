@@ -29,8 +29,6 @@ public partial class TopDownCamera : MonoBehaviour {
 		//centering the view on a the player with the (0|0) of the camera to the horizontal position of the player
 		Vector3 position = transform.position;
 		position.x = target.position.x -  Vector3.forward.x*horizontalDistance;
-		transform.position = position;
-		position = transform.position;
 		position.z = target.position.z -  Vector3.forward.z*horizontalDistance;
 		transform.position = position;
 		
